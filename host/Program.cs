@@ -20,6 +20,12 @@ namespace Host
             "Cat_Final", "Text_FinalScore", "Text_FinalScore_BG", "Button_FinalHome", "Button_FinalAgain",
             "Text_Message", "HandPointer", "Cat_White", "Cat_Blue", "Cat_Yellow", "BGEffect_Gameplay",
             "Canvas_Main", "Canvas_LevelComplete", "Canvas_LevelCode" };
+        // The puzzle's canvases and what each holds, by field name (a trailing * takes any name with that start).
+        static readonly Dictionary<string, string[]> CanvasChildren = new Dictionary<string, string[]> {
+            { "Canvas_LevelsList", new[] { "Button_Level*", "Button_Key", "xboxControllerButtonB_LevelList" } },
+            { "Canvas_LevelCode", new[] { "TextCode", "Button_EnterCode", "Button_BackCode" } },
+            { "Canvas_LevelComplete", new[] { "Text_Clicks*", "Cat_*", "xboxControllerButtonA_Final" } },
+            { "Canvas_Main", new[] { "Button_Pause", "Button_Play", "Button_Home", "Button_Exit", "Button_Music", "Button_Colors", "Layer_Number", "xboxControllerButtonA", "xboxControllerButtonB", "xboxControllerButtonX", "xboxControllerButtonY" } } };
         static readonly string[] Keys = { "Cancel", "Joystick_A", "Joystick_X", "Joystick_Y" };
         static readonly string[] Axes = { "LeftJoystickX", "LeftJoystickY", "D-Pad_X", "D-Pad_Y" };
 
@@ -52,15 +58,16 @@ namespace Host
                     cube.transform.position = new Vector3(column - 4, 4 - row, 0);
                     cube.AddComponent<Collider>().size = new Vector3(0.9f, 0.9f, 0.9f);
                     cube.AddComponent(cubeScript);
-                    foreach (var cellName in new[] { "cell_white", "cell_green", "cell_blue" })
+                    var colours = new[] { new Color(1f, 1f, 1f), new Color(0f, 1f, 0f), new Color(0f, 0f, 1f) };
+                    for (int group = 0; group < 3; group++)
                     {
-                        var cell = Child(cube, cellName);
+                        var cell = Child(cube, new[] { "cell_white", "cell_green", "cell_blue" }[group]);
                         cell.tag = "cell";
-                        cell.SetActive(cellName == "cell_white");
+                        cell.SetActive(group == 0);
                         for (int i = 0; i < 3; i++)
                         {
                             var cloud = Child(cell, "cloud" + i);
-                            if (i > 0) cloud.AddComponent<ParticleSystem>();
+                            if (i > 0) cloud.AddComponent<ParticleSystem>().startColor = colours[group];
                         }
                     }
                 }
@@ -86,6 +93,9 @@ namespace Host
                 if (field.Name == "ControllerSelector" || field.Name.StartsWith("Button_Level") && char.IsDigit(field.Name.Last()))
                     Child(shown, field.Name + "_Spinner");
             }
+            foreach (var canvas in CanvasChildren.Where(c => Field(c.Key) != null))
+                foreach (var held in Engine.Objects.Where(g => g.transform.parent == null && canvas.Value.Any(n => n == g.name || n.EndsWith("*") && g.name.StartsWith(n.TrimEnd('*')))).ToList())
+                    held.transform.SetParent(((Canvas)Field(canvas.Key)).transform);
         }
 
         static GameObject Child(GameObject parent, string name)
@@ -194,12 +204,19 @@ namespace Host
                 foreach (var field in Fields().Where(f => !f.Name.StartsWith("CubeClick") && f.Name != "ControllerSelector"))
                 {
                     var value = field.GetValue(script);
+                    if (value is string code) output.WriteLine(field.Name + ": " + code);
                     var owner = (value as Component)?.gameObject ?? value as GameObject;
                     if (owner == null || !owner.activeInHierarchy) continue;
                     if (value is Text text) { if (text.text != "") output.WriteLine(field.Name + ": " + text.text.Replace("\n", "\\n")); }
-                    else shown.Add(field.Name + (value is Button button && !button.interactable ? " (not interactable)" : ""));
+                    else if (value is Button button)
+                        shown.Add(field.Name + (button.image.overrideSprite != null ? " [" + button.image.overrideSprite.name + "]" : "") + (button.interactable ? "" : " (not interactable)"));
+                    else shown.Add(field.Name);
                 }
                 output.WriteLine("shown: " + string.Join(", ", shown));
+                var cubes = Engine.Objects.Where(g => g.GetComponent<Collider>() != null).ToList();
+                output.WriteLine("colours: " + string.Join(" | ", Enumerable.Range(0, 3).Select(group => string.Join(" or ", cubes
+                    .SelectMany(cube => new[] { 1, 2 }.Select(i => cube.transform.GetChild(group).GetChild(i).GetComponent<ParticleSystem>().startColor))
+                    .Select(c => c.r + "," + c.g + "," + c.b).Distinct()))));
                 output.WriteLine("filters: " + string.Join(", ", new Behaviour[] { script.GetComponent<CameraFilterPack_FX_Glitch1>(), script.GetComponent<CameraFilterPack_Blur_GaussianBlur>(), script.GetComponent<CameraFilterPack_Drawing_CellShading2>() }.Where(f => f.enabled).Select(f => f.GetType().Name)));
                 output.WriteLine("music volume: " + GameObject.Find("GameObject_MusicPlayer").GetComponent<AudioSource>().volume);
             }

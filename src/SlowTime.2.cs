@@ -644,9 +644,9 @@ public partial class SlowTime : MonoBehaviour
         // menu is tracked through TimeOnPause.
         if (MenuOpened == false)
         {
-            // TimeOnPause only decreases while the menu is open, so subtracting it adds paused
-            // time back. For example, with TimeOnStart 180, 25 s since load and 5 s paused: 180 −
-            // 75 + 5 = 110.
+            // TimeOnPause only decreases while the menu is open, at the countdown's own rate, so
+            // subtracting it adds paused time back. For example, with TimeOnStart 180, 25 s since
+            // load and 5 s of it paused: 180 − 75 + 15 = 120.
             currenttime = TimeOnStart - Time.timeSinceLevelLoad * 3 - TimeOnPause;
             // The display is minutes, seconds and hundredths. For example, 65.437 shows as
             // "01:05:43". Once the value goes below zero, Floor produces negative parts.
@@ -657,7 +657,7 @@ public partial class SlowTime : MonoBehaviour
             var ms = Mathf.Floor((currenttime * 100) % 100).ToString("00");
             Text_Timer.text = minutes + ":" + seconds + ":" + ms;
         }
-        else TimeOnPause -= Time.unscaledDeltaTime;
+        else TimeOnPause -= Time.deltaTime * 3;
         // End of run. Once MenuOpened is true, currenttime is no longer updated, so this block
         // runs again on every following frame while it stays below zero. The UI and flag settings
         // come out the same each time, the best score is only written when it is higher, and
