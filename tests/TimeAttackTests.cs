@@ -51,6 +51,12 @@ public class TimeAttackTests
         return parts[0] * 60 + parts[1] + parts[2] / 100.0;
     }
 
+    static int Jump(string[] board, int row, int column, int dr, int dc)
+    {
+        var d = Enumerable.Range(1, 6).FirstOrDefault(k => row + k * dr >= 0 && row + k * dr < 7 && column + k * dc >= 0 && column + k * dc < 7 && board[row + k * dr][column + k * dc] != '0');
+        return d == 0 ? 1 : d;
+    }
+
     static Play PlayLayers(int layers, bool gamepad = false, System.Action before = null)
     {
         var play = new Play("SlowTime", gamepad, before);
@@ -75,13 +81,15 @@ public class TimeAttackTests
         Assert.Equal("ECTA10", play.Value("achievements"));
         Assert.Contains("MainMenu was asked for", play.Do("press ButtonFinalHomeClick"));
 
-        play = new Play("SlowTime");
+        play = new Play("SlowTime", gamepad: true);
         play.Do("frames 5000");
         Assert.Equal("TimeAttack=1", play.Value("prefs"));
         Assert.Equal("", play.Value("achievements"));
-        play.Do("press ButtonFinalAgainClick\nframes 1");
+        Assert.Contains("xboxControllerButtonA_Final", play.Shown());
+        play.Do("key Joystick_A\nframes 2");
         Assert.Equal("00:59:98", play.Value("Text_Timer"));
         Assert.Contains("Button_Pause", play.Shown());
+        Assert.Contains("MainMenu was asked for", play.Do("frames 5000\nkey Cancel\nframes 2"));
     }
 
     [Fact]
@@ -153,17 +161,21 @@ public class TimeAttackTests
         play.Do("frames 101");
         var board = play.Board();
         Assert.Equal("44", play.Value("cursor"));
-        // Up from the centre: the first visible cube within six rows, or one row when there is none.
-        var above = Enumerable.Range(1, 3).FirstOrDefault(d => board[3 - d][3] != '0');
+        // The stick goes to the first visible cube within six cells, or one cell on when there is none.
+        var row = 3 - Jump(board, 3, 3, -1, 0);
         play.Do("axis LeftJoystickY 1\nframes 1\naxis LeftJoystickY 0\nframes 1");
-        Assert.Equal((4 - (above == 0 ? 1 : above)) + "4", play.Value("cursor"));
-        play.Do("axis D-Pad_X 1\nframes 1\naxis D-Pad_X 0\nframes 1\naxis D-Pad_X 1\nframes 1\naxis D-Pad_X 0\nframes 1\naxis D-Pad_X 1\nframes 1\naxis D-Pad_X 0\nframes 1\naxis D-Pad_X 1\nframes 1\naxis D-Pad_X 0\nframes 1");
-        var cursor = play.Value("cursor");
-        Assert.Equal(cursor[0] + "1", cursor);
-        var cell = (cursor[0] - '1') * 7;
-        board = play.Board();
+        Assert.Equal((row + 1) + "4", play.Value("cursor"));
+        var column = 3 - Jump(board, row, 3, 0, -1);
+        Assert.True(column < 2);
+        play.Do("axis LeftJoystickX 1\nframes 1\naxis LeftJoystickX 0\nframes 1");
+        Assert.Equal((row + 1) + "" + (column + 1), play.Value("cursor"));
+        // The D-pad steps one cell a push and wraps at the edge.
+        play.Do(string.Concat(Enumerable.Repeat("axis D-Pad_X -1\nframes 1\naxis D-Pad_X 0\nframes 1\n", column + 1)));
+        Assert.Equal((row + 1) + "7", play.Value("cursor"));
+        var cell = row * 7 + 6;
+        Assert.NotEqual('0', board[row][6]);
         play.Do("key Joystick_A\nframes 2");
-        Assert.Equal(board[cell / 7][0] == '0' ? board : Play.Move(board, cell), play.Board());
+        Assert.Equal(Play.Move(board, cell), play.Board());
         play.Do("key Cancel\nframes 2");
         Assert.Contains("xboxControllerButtonY", play.Shown());
         play.Do("key Joystick_A\nframes 2\nkey Joystick_X\nframes 2");
