@@ -74,7 +74,6 @@ namespace UnityEngine
         public Vector3 position;
         public Vector3 eulerAngles;
         public Transform parent { get; private set; }
-        public int childCount { get { return children.Count; } }
 
         public void SetParent(Transform newParent)
         {
@@ -159,7 +158,7 @@ namespace UnityEngine
     {
         public float x, y, z;
         public Vector3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
-        public float this[int index] { get { return index == 0 ? x : index == 1 ? y : z; } }
+        internal float this[int index] { get { return index == 0 ? x : index == 1 ? y : z; } }
         public float magnitude { get { return (float)Math.Sqrt(x * x + y * y + z * z); } }
         public static Vector3 operator +(Vector3 a, Vector3 b) { return new Vector3(a.x + b.x, a.y + b.y, a.z + b.z); }
         public static Vector3 operator -(Vector3 a, Vector3 b) { return new Vector3(a.x - b.x, a.y - b.y, a.z - b.z); }
