@@ -27,8 +27,6 @@ class Play
         game.Load(scene);
     }
 
-    public bool Ended { get { return game.Ended; } }
-
     /// <summary>Runs the lines and returns what they printed.</summary>
     public string Do(string lines)
     {
@@ -102,6 +100,4 @@ class Play
     }
 
     public static string Name(int cell) { return (cell / 7 + 1) + "" + (cell % 7 + 1); }
-
-    public static int Visible(string[] board) { return board.Sum(r => r.Count(c => c != '0')); }
 }
