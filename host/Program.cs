@@ -51,6 +51,8 @@ namespace Host
             camera.AddComponent<CameraFilterPack_Blur_GaussianBlur>().enabled = false;
             camera.AddComponent<CameraFilterPack_Drawing_CellShading2>().enabled = false;
             var cubeScript = Type.GetType("CubeClick" + scene.Substring("SlowTime".Length) + ", Scripts");
+            var cellNames = new[] { "cell_white", "cell_green", "cell_blue" };
+            var colours = new[] { new Color(1f, 1f, 1f), new Color(0f, 1f, 0f), new Color(0f, 0f, 1f) };
             for (int row = 1; row <= 7; row++)
                 for (int column = 1; column <= 7; column++)
                 {
@@ -58,10 +60,9 @@ namespace Host
                     cube.transform.position = new Vector3(column - 4, 4 - row, 0);
                     cube.AddComponent<Collider>().size = new Vector3(0.9f, 0.9f, 0.9f);
                     cube.AddComponent(cubeScript);
-                    var colours = new[] { new Color(1f, 1f, 1f), new Color(0f, 1f, 0f), new Color(0f, 0f, 1f) };
                     for (int group = 0; group < 3; group++)
                     {
-                        var cell = Child(cube, new[] { "cell_white", "cell_green", "cell_blue" }[group]);
+                        var cell = Child(cube, cellNames[group]);
                         cell.tag = "cell";
                         cell.SetActive(group == 0);
                         for (int i = 0; i < 3; i++)
@@ -185,12 +186,14 @@ namespace Host
         {
             if (script != null)
             {
+                // The 49 cubes, made row by row at load.
+                var cubes = Engine.Objects.Where(g => g.GetComponent<Collider>() != null).ToList();
                 for (int row = 1; row <= 7; row++)
                 {
                     var line = "";
                     for (int column = 1; column <= 7; column++)
                     {
-                        var cube = (GameObject)Field("CubeClick" + row + column) ?? Engine.Objects.First(g => g.name == "CubeClick" + row + column);
+                        var cube = cubes[(row - 1) * 7 + column - 1];
                         var digit = 0;
                         for (int i = 0; i < 3 && cube.activeInHierarchy; i++)
                             if (cube.transform.GetChild(i).gameObject.activeSelf) digit = i + 1;
@@ -213,7 +216,6 @@ namespace Host
                     else shown.Add(field.Name);
                 }
                 output.WriteLine("shown: " + string.Join(", ", shown));
-                var cubes = Engine.Objects.Where(g => g.GetComponent<Collider>() != null).ToList();
                 output.WriteLine("colours: " + string.Join(" | ", Enumerable.Range(0, 3).Select(group => string.Join(" or ", cubes
                     .SelectMany(cube => new[] { 1, 2 }.Select(i => cube.transform.GetChild(group).GetChild(i).GetComponent<ParticleSystem>().startColor))
                     .Select(c => c.r + "," + c.g + "," + c.b).Distinct()))));
