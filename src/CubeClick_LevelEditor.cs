@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 
 /// <summary>
-/// Editor version of the cube. Mode 1 cycles one cube through its three colours and a blank state;
+/// Editor version of the cube. Mode 1 adds or removes one cube, adding it in the first colour;
 /// mode 2 applies the normal play move, but only through cubes that are not blank.
 /// </summary>
 public class CubeClick_LevelEditor : MonoBehaviour {
@@ -48,8 +48,8 @@ public class CubeClick_LevelEditor : MonoBehaviour {
         bool IsArrowActive = true;
 		if (MainCamera.GetComponent<SlowTime_LevelEditor>().EditorMode == 1)
 		{
-			// Mode 1 steps 1, 2, 3, blank and back to 1. Hiding the active child leaves the cube
-			// blank, and only a blank cube turns child 1 back on. It does not touch neighbours.
+			// Mode 1 adds or removes a node, as its button says. Hiding the active child leaves the
+			// cube blank, and only a blank cube turns child 1 back on. It does not touch neighbours.
 			if (transform.GetChild(0).gameObject.activeSelf == true)
 			{ transform.GetChild(0).gameObject.SetActive(false); }
 			else if (transform.GetChild(1).gameObject.activeSelf == true)
