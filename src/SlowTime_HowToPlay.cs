@@ -180,61 +180,61 @@ public class SlowTime_HowToPlay : MonoBehaviour {
 			// bringing z from Diff back to about 0. For example, with Diff = 30 the cube starts at
 			// z = 30 and moves by -0.3 per frame. The move is relative, so it assumes z equalled
 			// Diff when the slide began.
-			CubeClick11.transform.position = new Vector3 (CubeClick11.transform.position.x, CubeClick11.transform.position.y, CubeClick11.transform.position.z - 0.01f * (float)CubeClick11Diff);
-			CubeClick12.transform.position = new Vector3 (CubeClick12.transform.position.x, CubeClick12.transform.position.y, CubeClick12.transform.position.z - 0.01f * (float)CubeClick12Diff);
-			CubeClick13.transform.position = new Vector3 (CubeClick13.transform.position.x, CubeClick13.transform.position.y, CubeClick13.transform.position.z - 0.01f * (float)CubeClick13Diff);
-			CubeClick14.transform.position = new Vector3 (CubeClick14.transform.position.x, CubeClick14.transform.position.y, CubeClick14.transform.position.z - 0.01f * (float)CubeClick14Diff);
-			CubeClick15.transform.position = new Vector3 (CubeClick15.transform.position.x, CubeClick15.transform.position.y, CubeClick15.transform.position.z - 0.01f * (float)CubeClick15Diff);
-			CubeClick16.transform.position = new Vector3 (CubeClick16.transform.position.x, CubeClick16.transform.position.y, CubeClick16.transform.position.z - 0.01f * (float)CubeClick16Diff);
-			CubeClick17.transform.position = new Vector3 (CubeClick17.transform.position.x, CubeClick17.transform.position.y, CubeClick17.transform.position.z - 0.01f * (float)CubeClick17Diff);
+			CubeClick11.transform.position = new Vector3 (CubeClick11.transform.position.x, CubeClick11.transform.position.y, CubeClick11.transform.position.z - 0.01f * CubeClick11Diff);
+			CubeClick12.transform.position = new Vector3 (CubeClick12.transform.position.x, CubeClick12.transform.position.y, CubeClick12.transform.position.z - 0.01f * CubeClick12Diff);
+			CubeClick13.transform.position = new Vector3 (CubeClick13.transform.position.x, CubeClick13.transform.position.y, CubeClick13.transform.position.z - 0.01f * CubeClick13Diff);
+			CubeClick14.transform.position = new Vector3 (CubeClick14.transform.position.x, CubeClick14.transform.position.y, CubeClick14.transform.position.z - 0.01f * CubeClick14Diff);
+			CubeClick15.transform.position = new Vector3 (CubeClick15.transform.position.x, CubeClick15.transform.position.y, CubeClick15.transform.position.z - 0.01f * CubeClick15Diff);
+			CubeClick16.transform.position = new Vector3 (CubeClick16.transform.position.x, CubeClick16.transform.position.y, CubeClick16.transform.position.z - 0.01f * CubeClick16Diff);
+			CubeClick17.transform.position = new Vector3 (CubeClick17.transform.position.x, CubeClick17.transform.position.y, CubeClick17.transform.position.z - 0.01f * CubeClick17Diff);
 			
-			CubeClick21.transform.position = new Vector3 (CubeClick21.transform.position.x, CubeClick21.transform.position.y, CubeClick21.transform.position.z - 0.01f * (float)CubeClick21Diff);
-			CubeClick22.transform.position = new Vector3 (CubeClick22.transform.position.x, CubeClick22.transform.position.y, CubeClick22.transform.position.z - 0.01f * (float)CubeClick22Diff);
-			CubeClick23.transform.position = new Vector3 (CubeClick23.transform.position.x, CubeClick23.transform.position.y, CubeClick23.transform.position.z - 0.01f * (float)CubeClick23Diff);
-			CubeClick24.transform.position = new Vector3 (CubeClick24.transform.position.x, CubeClick24.transform.position.y, CubeClick24.transform.position.z - 0.01f * (float)CubeClick24Diff);
-			CubeClick25.transform.position = new Vector3 (CubeClick25.transform.position.x, CubeClick25.transform.position.y, CubeClick25.transform.position.z - 0.01f * (float)CubeClick25Diff);
-			CubeClick26.transform.position = new Vector3 (CubeClick26.transform.position.x, CubeClick26.transform.position.y, CubeClick26.transform.position.z - 0.01f * (float)CubeClick26Diff);
-			CubeClick27.transform.position = new Vector3 (CubeClick27.transform.position.x, CubeClick27.transform.position.y, CubeClick27.transform.position.z - 0.01f * (float)CubeClick27Diff);
+			CubeClick21.transform.position = new Vector3 (CubeClick21.transform.position.x, CubeClick21.transform.position.y, CubeClick21.transform.position.z - 0.01f * CubeClick21Diff);
+			CubeClick22.transform.position = new Vector3 (CubeClick22.transform.position.x, CubeClick22.transform.position.y, CubeClick22.transform.position.z - 0.01f * CubeClick22Diff);
+			CubeClick23.transform.position = new Vector3 (CubeClick23.transform.position.x, CubeClick23.transform.position.y, CubeClick23.transform.position.z - 0.01f * CubeClick23Diff);
+			CubeClick24.transform.position = new Vector3 (CubeClick24.transform.position.x, CubeClick24.transform.position.y, CubeClick24.transform.position.z - 0.01f * CubeClick24Diff);
+			CubeClick25.transform.position = new Vector3 (CubeClick25.transform.position.x, CubeClick25.transform.position.y, CubeClick25.transform.position.z - 0.01f * CubeClick25Diff);
+			CubeClick26.transform.position = new Vector3 (CubeClick26.transform.position.x, CubeClick26.transform.position.y, CubeClick26.transform.position.z - 0.01f * CubeClick26Diff);
+			CubeClick27.transform.position = new Vector3 (CubeClick27.transform.position.x, CubeClick27.transform.position.y, CubeClick27.transform.position.z - 0.01f * CubeClick27Diff);
 
-			CubeClick31.transform.position = new Vector3 (CubeClick31.transform.position.x, CubeClick31.transform.position.y, CubeClick31.transform.position.z - 0.01f * (float)CubeClick31Diff);
-			CubeClick32.transform.position = new Vector3 (CubeClick32.transform.position.x, CubeClick32.transform.position.y, CubeClick32.transform.position.z - 0.01f * (float)CubeClick32Diff);
-			CubeClick33.transform.position = new Vector3 (CubeClick33.transform.position.x, CubeClick33.transform.position.y, CubeClick33.transform.position.z - 0.01f * (float)CubeClick33Diff);
-			CubeClick34.transform.position = new Vector3 (CubeClick34.transform.position.x, CubeClick34.transform.position.y, CubeClick34.transform.position.z - 0.01f * (float)CubeClick34Diff);
-			CubeClick35.transform.position = new Vector3 (CubeClick35.transform.position.x, CubeClick35.transform.position.y, CubeClick35.transform.position.z - 0.01f * (float)CubeClick35Diff);
-			CubeClick36.transform.position = new Vector3 (CubeClick36.transform.position.x, CubeClick36.transform.position.y, CubeClick36.transform.position.z - 0.01f * (float)CubeClick36Diff);
-			CubeClick37.transform.position = new Vector3 (CubeClick37.transform.position.x, CubeClick37.transform.position.y, CubeClick37.transform.position.z - 0.01f * (float)CubeClick37Diff);
+			CubeClick31.transform.position = new Vector3 (CubeClick31.transform.position.x, CubeClick31.transform.position.y, CubeClick31.transform.position.z - 0.01f * CubeClick31Diff);
+			CubeClick32.transform.position = new Vector3 (CubeClick32.transform.position.x, CubeClick32.transform.position.y, CubeClick32.transform.position.z - 0.01f * CubeClick32Diff);
+			CubeClick33.transform.position = new Vector3 (CubeClick33.transform.position.x, CubeClick33.transform.position.y, CubeClick33.transform.position.z - 0.01f * CubeClick33Diff);
+			CubeClick34.transform.position = new Vector3 (CubeClick34.transform.position.x, CubeClick34.transform.position.y, CubeClick34.transform.position.z - 0.01f * CubeClick34Diff);
+			CubeClick35.transform.position = new Vector3 (CubeClick35.transform.position.x, CubeClick35.transform.position.y, CubeClick35.transform.position.z - 0.01f * CubeClick35Diff);
+			CubeClick36.transform.position = new Vector3 (CubeClick36.transform.position.x, CubeClick36.transform.position.y, CubeClick36.transform.position.z - 0.01f * CubeClick36Diff);
+			CubeClick37.transform.position = new Vector3 (CubeClick37.transform.position.x, CubeClick37.transform.position.y, CubeClick37.transform.position.z - 0.01f * CubeClick37Diff);
 
-			CubeClick41.transform.position = new Vector3 (CubeClick41.transform.position.x, CubeClick41.transform.position.y, CubeClick41.transform.position.z - 0.01f * (float)CubeClick41Diff);
-			CubeClick42.transform.position = new Vector3 (CubeClick42.transform.position.x, CubeClick42.transform.position.y, CubeClick42.transform.position.z - 0.01f * (float)CubeClick42Diff);
-			CubeClick43.transform.position = new Vector3 (CubeClick43.transform.position.x, CubeClick43.transform.position.y, CubeClick43.transform.position.z - 0.01f * (float)CubeClick43Diff);
-			CubeClick44.transform.position = new Vector3 (CubeClick44.transform.position.x, CubeClick44.transform.position.y, CubeClick44.transform.position.z - 0.01f * (float)CubeClick44Diff);
-			CubeClick45.transform.position = new Vector3 (CubeClick45.transform.position.x, CubeClick45.transform.position.y, CubeClick45.transform.position.z - 0.01f * (float)CubeClick45Diff);
-			CubeClick46.transform.position = new Vector3 (CubeClick46.transform.position.x, CubeClick46.transform.position.y, CubeClick46.transform.position.z - 0.01f * (float)CubeClick46Diff);
-			CubeClick47.transform.position = new Vector3 (CubeClick47.transform.position.x, CubeClick47.transform.position.y, CubeClick47.transform.position.z - 0.01f * (float)CubeClick47Diff);
+			CubeClick41.transform.position = new Vector3 (CubeClick41.transform.position.x, CubeClick41.transform.position.y, CubeClick41.transform.position.z - 0.01f * CubeClick41Diff);
+			CubeClick42.transform.position = new Vector3 (CubeClick42.transform.position.x, CubeClick42.transform.position.y, CubeClick42.transform.position.z - 0.01f * CubeClick42Diff);
+			CubeClick43.transform.position = new Vector3 (CubeClick43.transform.position.x, CubeClick43.transform.position.y, CubeClick43.transform.position.z - 0.01f * CubeClick43Diff);
+			CubeClick44.transform.position = new Vector3 (CubeClick44.transform.position.x, CubeClick44.transform.position.y, CubeClick44.transform.position.z - 0.01f * CubeClick44Diff);
+			CubeClick45.transform.position = new Vector3 (CubeClick45.transform.position.x, CubeClick45.transform.position.y, CubeClick45.transform.position.z - 0.01f * CubeClick45Diff);
+			CubeClick46.transform.position = new Vector3 (CubeClick46.transform.position.x, CubeClick46.transform.position.y, CubeClick46.transform.position.z - 0.01f * CubeClick46Diff);
+			CubeClick47.transform.position = new Vector3 (CubeClick47.transform.position.x, CubeClick47.transform.position.y, CubeClick47.transform.position.z - 0.01f * CubeClick47Diff);
 
-			CubeClick51.transform.position = new Vector3 (CubeClick51.transform.position.x, CubeClick51.transform.position.y, CubeClick51.transform.position.z - 0.01f * (float)CubeClick51Diff);
-			CubeClick52.transform.position = new Vector3 (CubeClick52.transform.position.x, CubeClick52.transform.position.y, CubeClick52.transform.position.z - 0.01f * (float)CubeClick52Diff);
-			CubeClick53.transform.position = new Vector3 (CubeClick53.transform.position.x, CubeClick53.transform.position.y, CubeClick53.transform.position.z - 0.01f * (float)CubeClick53Diff);
-			CubeClick54.transform.position = new Vector3 (CubeClick54.transform.position.x, CubeClick54.transform.position.y, CubeClick54.transform.position.z - 0.01f * (float)CubeClick54Diff);
-			CubeClick55.transform.position = new Vector3 (CubeClick55.transform.position.x, CubeClick55.transform.position.y, CubeClick55.transform.position.z - 0.01f * (float)CubeClick55Diff);
-			CubeClick56.transform.position = new Vector3 (CubeClick56.transform.position.x, CubeClick56.transform.position.y, CubeClick56.transform.position.z - 0.01f * (float)CubeClick56Diff);
-			CubeClick57.transform.position = new Vector3 (CubeClick57.transform.position.x, CubeClick57.transform.position.y, CubeClick57.transform.position.z - 0.01f * (float)CubeClick57Diff);
+			CubeClick51.transform.position = new Vector3 (CubeClick51.transform.position.x, CubeClick51.transform.position.y, CubeClick51.transform.position.z - 0.01f * CubeClick51Diff);
+			CubeClick52.transform.position = new Vector3 (CubeClick52.transform.position.x, CubeClick52.transform.position.y, CubeClick52.transform.position.z - 0.01f * CubeClick52Diff);
+			CubeClick53.transform.position = new Vector3 (CubeClick53.transform.position.x, CubeClick53.transform.position.y, CubeClick53.transform.position.z - 0.01f * CubeClick53Diff);
+			CubeClick54.transform.position = new Vector3 (CubeClick54.transform.position.x, CubeClick54.transform.position.y, CubeClick54.transform.position.z - 0.01f * CubeClick54Diff);
+			CubeClick55.transform.position = new Vector3 (CubeClick55.transform.position.x, CubeClick55.transform.position.y, CubeClick55.transform.position.z - 0.01f * CubeClick55Diff);
+			CubeClick56.transform.position = new Vector3 (CubeClick56.transform.position.x, CubeClick56.transform.position.y, CubeClick56.transform.position.z - 0.01f * CubeClick56Diff);
+			CubeClick57.transform.position = new Vector3 (CubeClick57.transform.position.x, CubeClick57.transform.position.y, CubeClick57.transform.position.z - 0.01f * CubeClick57Diff);
 
-			CubeClick61.transform.position = new Vector3 (CubeClick61.transform.position.x, CubeClick61.transform.position.y, CubeClick61.transform.position.z - 0.01f * (float)CubeClick61Diff);
-			CubeClick62.transform.position = new Vector3 (CubeClick62.transform.position.x, CubeClick62.transform.position.y, CubeClick62.transform.position.z - 0.01f * (float)CubeClick62Diff);
-			CubeClick63.transform.position = new Vector3 (CubeClick63.transform.position.x, CubeClick63.transform.position.y, CubeClick63.transform.position.z - 0.01f * (float)CubeClick63Diff);
-			CubeClick64.transform.position = new Vector3 (CubeClick64.transform.position.x, CubeClick64.transform.position.y, CubeClick64.transform.position.z - 0.01f * (float)CubeClick64Diff);
-			CubeClick65.transform.position = new Vector3 (CubeClick65.transform.position.x, CubeClick65.transform.position.y, CubeClick65.transform.position.z - 0.01f * (float)CubeClick65Diff);
-			CubeClick66.transform.position = new Vector3 (CubeClick66.transform.position.x, CubeClick66.transform.position.y, CubeClick66.transform.position.z - 0.01f * (float)CubeClick66Diff);
-			CubeClick67.transform.position = new Vector3 (CubeClick67.transform.position.x, CubeClick67.transform.position.y, CubeClick67.transform.position.z - 0.01f * (float)CubeClick67Diff);
+			CubeClick61.transform.position = new Vector3 (CubeClick61.transform.position.x, CubeClick61.transform.position.y, CubeClick61.transform.position.z - 0.01f * CubeClick61Diff);
+			CubeClick62.transform.position = new Vector3 (CubeClick62.transform.position.x, CubeClick62.transform.position.y, CubeClick62.transform.position.z - 0.01f * CubeClick62Diff);
+			CubeClick63.transform.position = new Vector3 (CubeClick63.transform.position.x, CubeClick63.transform.position.y, CubeClick63.transform.position.z - 0.01f * CubeClick63Diff);
+			CubeClick64.transform.position = new Vector3 (CubeClick64.transform.position.x, CubeClick64.transform.position.y, CubeClick64.transform.position.z - 0.01f * CubeClick64Diff);
+			CubeClick65.transform.position = new Vector3 (CubeClick65.transform.position.x, CubeClick65.transform.position.y, CubeClick65.transform.position.z - 0.01f * CubeClick65Diff);
+			CubeClick66.transform.position = new Vector3 (CubeClick66.transform.position.x, CubeClick66.transform.position.y, CubeClick66.transform.position.z - 0.01f * CubeClick66Diff);
+			CubeClick67.transform.position = new Vector3 (CubeClick67.transform.position.x, CubeClick67.transform.position.y, CubeClick67.transform.position.z - 0.01f * CubeClick67Diff);
 
-			CubeClick71.transform.position = new Vector3 (CubeClick71.transform.position.x, CubeClick71.transform.position.y, CubeClick71.transform.position.z - 0.01f * (float)CubeClick71Diff);
-			CubeClick72.transform.position = new Vector3 (CubeClick72.transform.position.x, CubeClick72.transform.position.y, CubeClick72.transform.position.z - 0.01f * (float)CubeClick72Diff);
-			CubeClick73.transform.position = new Vector3 (CubeClick73.transform.position.x, CubeClick73.transform.position.y, CubeClick73.transform.position.z - 0.01f * (float)CubeClick73Diff);
-			CubeClick74.transform.position = new Vector3 (CubeClick74.transform.position.x, CubeClick74.transform.position.y, CubeClick74.transform.position.z - 0.01f * (float)CubeClick74Diff);
-			CubeClick75.transform.position = new Vector3 (CubeClick75.transform.position.x, CubeClick75.transform.position.y, CubeClick75.transform.position.z - 0.01f * (float)CubeClick75Diff);
-			CubeClick76.transform.position = new Vector3 (CubeClick76.transform.position.x, CubeClick76.transform.position.y, CubeClick76.transform.position.z - 0.01f * (float)CubeClick76Diff);
-			CubeClick77.transform.position = new Vector3 (CubeClick77.transform.position.x, CubeClick77.transform.position.y, CubeClick77.transform.position.z - 0.01f * (float)CubeClick77Diff);
+			CubeClick71.transform.position = new Vector3 (CubeClick71.transform.position.x, CubeClick71.transform.position.y, CubeClick71.transform.position.z - 0.01f * CubeClick71Diff);
+			CubeClick72.transform.position = new Vector3 (CubeClick72.transform.position.x, CubeClick72.transform.position.y, CubeClick72.transform.position.z - 0.01f * CubeClick72Diff);
+			CubeClick73.transform.position = new Vector3 (CubeClick73.transform.position.x, CubeClick73.transform.position.y, CubeClick73.transform.position.z - 0.01f * CubeClick73Diff);
+			CubeClick74.transform.position = new Vector3 (CubeClick74.transform.position.x, CubeClick74.transform.position.y, CubeClick74.transform.position.z - 0.01f * CubeClick74Diff);
+			CubeClick75.transform.position = new Vector3 (CubeClick75.transform.position.x, CubeClick75.transform.position.y, CubeClick75.transform.position.z - 0.01f * CubeClick75Diff);
+			CubeClick76.transform.position = new Vector3 (CubeClick76.transform.position.x, CubeClick76.transform.position.y, CubeClick76.transform.position.z - 0.01f * CubeClick76Diff);
+			CubeClick77.transform.position = new Vector3 (CubeClick77.transform.position.x, CubeClick77.transform.position.y, CubeClick77.transform.position.z - 0.01f * CubeClick77Diff);
 		}
 
 		// Runs once, because SkipFrame only passes 101 a single time after each reset.
@@ -652,61 +652,61 @@ public class SlowTime_HowToPlay : MonoBehaviour {
 		
 		// Each cube is placed directly at z = Diff, and x and y are kept. Update then subtracts
 		// Diff over 100 frames, so the slide ends near z = 0 whatever the cube's earlier depth.
-		CubeClick11.transform.position = new Vector3 (CubeClick11.transform.position.x, CubeClick11.transform.position.y, (float)CubeClick11Diff);
-		CubeClick12.transform.position = new Vector3 (CubeClick12.transform.position.x, CubeClick12.transform.position.y, (float)CubeClick12Diff);
-		CubeClick13.transform.position = new Vector3 (CubeClick13.transform.position.x, CubeClick13.transform.position.y, (float)CubeClick13Diff);
-		CubeClick14.transform.position = new Vector3 (CubeClick14.transform.position.x, CubeClick14.transform.position.y, (float)CubeClick14Diff);
-		CubeClick15.transform.position = new Vector3 (CubeClick15.transform.position.x, CubeClick15.transform.position.y, (float)CubeClick15Diff);
-		CubeClick16.transform.position = new Vector3 (CubeClick16.transform.position.x, CubeClick16.transform.position.y, (float)CubeClick16Diff);
-		CubeClick17.transform.position = new Vector3 (CubeClick17.transform.position.x, CubeClick17.transform.position.y, (float)CubeClick17Diff);
+		CubeClick11.transform.position = new Vector3 (CubeClick11.transform.position.x, CubeClick11.transform.position.y, CubeClick11Diff);
+		CubeClick12.transform.position = new Vector3 (CubeClick12.transform.position.x, CubeClick12.transform.position.y, CubeClick12Diff);
+		CubeClick13.transform.position = new Vector3 (CubeClick13.transform.position.x, CubeClick13.transform.position.y, CubeClick13Diff);
+		CubeClick14.transform.position = new Vector3 (CubeClick14.transform.position.x, CubeClick14.transform.position.y, CubeClick14Diff);
+		CubeClick15.transform.position = new Vector3 (CubeClick15.transform.position.x, CubeClick15.transform.position.y, CubeClick15Diff);
+		CubeClick16.transform.position = new Vector3 (CubeClick16.transform.position.x, CubeClick16.transform.position.y, CubeClick16Diff);
+		CubeClick17.transform.position = new Vector3 (CubeClick17.transform.position.x, CubeClick17.transform.position.y, CubeClick17Diff);
 		
-		CubeClick21.transform.position = new Vector3 (CubeClick21.transform.position.x, CubeClick21.transform.position.y, (float)CubeClick21Diff);
-		CubeClick22.transform.position = new Vector3 (CubeClick22.transform.position.x, CubeClick22.transform.position.y, (float)CubeClick22Diff);
-		CubeClick23.transform.position = new Vector3 (CubeClick23.transform.position.x, CubeClick23.transform.position.y, (float)CubeClick23Diff);
-		CubeClick24.transform.position = new Vector3 (CubeClick24.transform.position.x, CubeClick24.transform.position.y, (float)CubeClick24Diff);
-		CubeClick25.transform.position = new Vector3 (CubeClick25.transform.position.x, CubeClick25.transform.position.y, (float)CubeClick25Diff);
-		CubeClick26.transform.position = new Vector3 (CubeClick26.transform.position.x, CubeClick26.transform.position.y, (float)CubeClick26Diff);
-		CubeClick27.transform.position = new Vector3 (CubeClick27.transform.position.x, CubeClick27.transform.position.y, (float)CubeClick27Diff);
+		CubeClick21.transform.position = new Vector3 (CubeClick21.transform.position.x, CubeClick21.transform.position.y, CubeClick21Diff);
+		CubeClick22.transform.position = new Vector3 (CubeClick22.transform.position.x, CubeClick22.transform.position.y, CubeClick22Diff);
+		CubeClick23.transform.position = new Vector3 (CubeClick23.transform.position.x, CubeClick23.transform.position.y, CubeClick23Diff);
+		CubeClick24.transform.position = new Vector3 (CubeClick24.transform.position.x, CubeClick24.transform.position.y, CubeClick24Diff);
+		CubeClick25.transform.position = new Vector3 (CubeClick25.transform.position.x, CubeClick25.transform.position.y, CubeClick25Diff);
+		CubeClick26.transform.position = new Vector3 (CubeClick26.transform.position.x, CubeClick26.transform.position.y, CubeClick26Diff);
+		CubeClick27.transform.position = new Vector3 (CubeClick27.transform.position.x, CubeClick27.transform.position.y, CubeClick27Diff);
 		
-		CubeClick31.transform.position = new Vector3 (CubeClick31.transform.position.x, CubeClick31.transform.position.y, (float)CubeClick31Diff);
-		CubeClick32.transform.position = new Vector3 (CubeClick32.transform.position.x, CubeClick32.transform.position.y, (float)CubeClick32Diff);
-		CubeClick33.transform.position = new Vector3 (CubeClick33.transform.position.x, CubeClick33.transform.position.y, (float)CubeClick33Diff);
-		CubeClick34.transform.position = new Vector3 (CubeClick34.transform.position.x, CubeClick34.transform.position.y, (float)CubeClick34Diff);
-		CubeClick35.transform.position = new Vector3 (CubeClick35.transform.position.x, CubeClick35.transform.position.y, (float)CubeClick35Diff);
-		CubeClick36.transform.position = new Vector3 (CubeClick36.transform.position.x, CubeClick36.transform.position.y, (float)CubeClick36Diff);
-		CubeClick37.transform.position = new Vector3 (CubeClick37.transform.position.x, CubeClick37.transform.position.y, (float)CubeClick37Diff);
+		CubeClick31.transform.position = new Vector3 (CubeClick31.transform.position.x, CubeClick31.transform.position.y, CubeClick31Diff);
+		CubeClick32.transform.position = new Vector3 (CubeClick32.transform.position.x, CubeClick32.transform.position.y, CubeClick32Diff);
+		CubeClick33.transform.position = new Vector3 (CubeClick33.transform.position.x, CubeClick33.transform.position.y, CubeClick33Diff);
+		CubeClick34.transform.position = new Vector3 (CubeClick34.transform.position.x, CubeClick34.transform.position.y, CubeClick34Diff);
+		CubeClick35.transform.position = new Vector3 (CubeClick35.transform.position.x, CubeClick35.transform.position.y, CubeClick35Diff);
+		CubeClick36.transform.position = new Vector3 (CubeClick36.transform.position.x, CubeClick36.transform.position.y, CubeClick36Diff);
+		CubeClick37.transform.position = new Vector3 (CubeClick37.transform.position.x, CubeClick37.transform.position.y, CubeClick37Diff);
 		
-		CubeClick41.transform.position = new Vector3 (CubeClick41.transform.position.x, CubeClick41.transform.position.y, (float)CubeClick41Diff);
-		CubeClick42.transform.position = new Vector3 (CubeClick42.transform.position.x, CubeClick42.transform.position.y, (float)CubeClick42Diff);
-		CubeClick43.transform.position = new Vector3 (CubeClick43.transform.position.x, CubeClick43.transform.position.y, (float)CubeClick43Diff);
-		CubeClick44.transform.position = new Vector3 (CubeClick44.transform.position.x, CubeClick44.transform.position.y, (float)CubeClick44Diff);
-		CubeClick45.transform.position = new Vector3 (CubeClick45.transform.position.x, CubeClick45.transform.position.y, (float)CubeClick45Diff);
-		CubeClick46.transform.position = new Vector3 (CubeClick46.transform.position.x, CubeClick46.transform.position.y, (float)CubeClick46Diff);
-		CubeClick47.transform.position = new Vector3 (CubeClick47.transform.position.x, CubeClick47.transform.position.y, (float)CubeClick47Diff);
+		CubeClick41.transform.position = new Vector3 (CubeClick41.transform.position.x, CubeClick41.transform.position.y, CubeClick41Diff);
+		CubeClick42.transform.position = new Vector3 (CubeClick42.transform.position.x, CubeClick42.transform.position.y, CubeClick42Diff);
+		CubeClick43.transform.position = new Vector3 (CubeClick43.transform.position.x, CubeClick43.transform.position.y, CubeClick43Diff);
+		CubeClick44.transform.position = new Vector3 (CubeClick44.transform.position.x, CubeClick44.transform.position.y, CubeClick44Diff);
+		CubeClick45.transform.position = new Vector3 (CubeClick45.transform.position.x, CubeClick45.transform.position.y, CubeClick45Diff);
+		CubeClick46.transform.position = new Vector3 (CubeClick46.transform.position.x, CubeClick46.transform.position.y, CubeClick46Diff);
+		CubeClick47.transform.position = new Vector3 (CubeClick47.transform.position.x, CubeClick47.transform.position.y, CubeClick47Diff);
 		
-		CubeClick51.transform.position = new Vector3 (CubeClick51.transform.position.x, CubeClick51.transform.position.y, (float)CubeClick51Diff);
-		CubeClick52.transform.position = new Vector3 (CubeClick52.transform.position.x, CubeClick52.transform.position.y, (float)CubeClick52Diff);
-		CubeClick53.transform.position = new Vector3 (CubeClick53.transform.position.x, CubeClick53.transform.position.y, (float)CubeClick53Diff);
-		CubeClick54.transform.position = new Vector3 (CubeClick54.transform.position.x, CubeClick54.transform.position.y, (float)CubeClick54Diff);
-		CubeClick55.transform.position = new Vector3 (CubeClick55.transform.position.x, CubeClick55.transform.position.y, (float)CubeClick55Diff);
-		CubeClick56.transform.position = new Vector3 (CubeClick56.transform.position.x, CubeClick56.transform.position.y, (float)CubeClick56Diff);
-		CubeClick57.transform.position = new Vector3 (CubeClick57.transform.position.x, CubeClick57.transform.position.y, (float)CubeClick57Diff);
+		CubeClick51.transform.position = new Vector3 (CubeClick51.transform.position.x, CubeClick51.transform.position.y, CubeClick51Diff);
+		CubeClick52.transform.position = new Vector3 (CubeClick52.transform.position.x, CubeClick52.transform.position.y, CubeClick52Diff);
+		CubeClick53.transform.position = new Vector3 (CubeClick53.transform.position.x, CubeClick53.transform.position.y, CubeClick53Diff);
+		CubeClick54.transform.position = new Vector3 (CubeClick54.transform.position.x, CubeClick54.transform.position.y, CubeClick54Diff);
+		CubeClick55.transform.position = new Vector3 (CubeClick55.transform.position.x, CubeClick55.transform.position.y, CubeClick55Diff);
+		CubeClick56.transform.position = new Vector3 (CubeClick56.transform.position.x, CubeClick56.transform.position.y, CubeClick56Diff);
+		CubeClick57.transform.position = new Vector3 (CubeClick57.transform.position.x, CubeClick57.transform.position.y, CubeClick57Diff);
 		
-		CubeClick61.transform.position = new Vector3 (CubeClick61.transform.position.x, CubeClick61.transform.position.y, (float)CubeClick61Diff);
-		CubeClick62.transform.position = new Vector3 (CubeClick62.transform.position.x, CubeClick62.transform.position.y, (float)CubeClick62Diff);
-		CubeClick63.transform.position = new Vector3 (CubeClick63.transform.position.x, CubeClick63.transform.position.y, (float)CubeClick63Diff);
-		CubeClick64.transform.position = new Vector3 (CubeClick64.transform.position.x, CubeClick64.transform.position.y, (float)CubeClick64Diff);
-		CubeClick65.transform.position = new Vector3 (CubeClick65.transform.position.x, CubeClick65.transform.position.y, (float)CubeClick65Diff);
-		CubeClick66.transform.position = new Vector3 (CubeClick66.transform.position.x, CubeClick66.transform.position.y, (float)CubeClick66Diff);
-		CubeClick67.transform.position = new Vector3 (CubeClick67.transform.position.x, CubeClick67.transform.position.y, (float)CubeClick67Diff);
+		CubeClick61.transform.position = new Vector3 (CubeClick61.transform.position.x, CubeClick61.transform.position.y, CubeClick61Diff);
+		CubeClick62.transform.position = new Vector3 (CubeClick62.transform.position.x, CubeClick62.transform.position.y, CubeClick62Diff);
+		CubeClick63.transform.position = new Vector3 (CubeClick63.transform.position.x, CubeClick63.transform.position.y, CubeClick63Diff);
+		CubeClick64.transform.position = new Vector3 (CubeClick64.transform.position.x, CubeClick64.transform.position.y, CubeClick64Diff);
+		CubeClick65.transform.position = new Vector3 (CubeClick65.transform.position.x, CubeClick65.transform.position.y, CubeClick65Diff);
+		CubeClick66.transform.position = new Vector3 (CubeClick66.transform.position.x, CubeClick66.transform.position.y, CubeClick66Diff);
+		CubeClick67.transform.position = new Vector3 (CubeClick67.transform.position.x, CubeClick67.transform.position.y, CubeClick67Diff);
 		
-		CubeClick71.transform.position = new Vector3 (CubeClick71.transform.position.x, CubeClick71.transform.position.y, (float)CubeClick71Diff);
-		CubeClick72.transform.position = new Vector3 (CubeClick72.transform.position.x, CubeClick72.transform.position.y, (float)CubeClick72Diff);
-		CubeClick73.transform.position = new Vector3 (CubeClick73.transform.position.x, CubeClick73.transform.position.y, (float)CubeClick73Diff);
-		CubeClick74.transform.position = new Vector3 (CubeClick74.transform.position.x, CubeClick74.transform.position.y, (float)CubeClick74Diff);
-		CubeClick75.transform.position = new Vector3 (CubeClick75.transform.position.x, CubeClick75.transform.position.y, (float)CubeClick75Diff);
-		CubeClick76.transform.position = new Vector3 (CubeClick76.transform.position.x, CubeClick76.transform.position.y, (float)CubeClick76Diff);
-		CubeClick77.transform.position = new Vector3 (CubeClick77.transform.position.x, CubeClick77.transform.position.y, (float)CubeClick77Diff);
+		CubeClick71.transform.position = new Vector3 (CubeClick71.transform.position.x, CubeClick71.transform.position.y, CubeClick71Diff);
+		CubeClick72.transform.position = new Vector3 (CubeClick72.transform.position.x, CubeClick72.transform.position.y, CubeClick72Diff);
+		CubeClick73.transform.position = new Vector3 (CubeClick73.transform.position.x, CubeClick73.transform.position.y, CubeClick73Diff);
+		CubeClick74.transform.position = new Vector3 (CubeClick74.transform.position.x, CubeClick74.transform.position.y, CubeClick74Diff);
+		CubeClick75.transform.position = new Vector3 (CubeClick75.transform.position.x, CubeClick75.transform.position.y, CubeClick75Diff);
+		CubeClick76.transform.position = new Vector3 (CubeClick76.transform.position.x, CubeClick76.transform.position.y, CubeClick76Diff);
+		CubeClick77.transform.position = new Vector3 (CubeClick77.transform.position.x, CubeClick77.transform.position.y, CubeClick77Diff);
 	}
 
 	/// <summary>
