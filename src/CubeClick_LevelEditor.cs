@@ -43,9 +43,6 @@ public class CubeClick_LevelEditor : MonoBehaviour {
 	{
 
 
-        // The constant true means the checks below ask whether any of the three children is
-        // active, that is, whether the target cube is not blank.
-        bool IsArrowActive = true;
 		if (MainCamera.GetComponent<SlowTime_LevelEditor>().EditorMode == 1)
 		{
 			// Mode 1 adds or removes a node, as its button says. Hiding the active child leaves the
@@ -76,7 +73,7 @@ public class CubeClick_LevelEditor : MonoBehaviour {
 					Debug.DrawLine(transform.position, new Vector3(transform.position.x, transform.position.y + 1, transform.position.z), Color.red, 5.0f);
 					// A blank cube found by the ray stops the chain in this direction, and cubes
 					// beyond it stay unchanged.
-					if ((hit.collider.gameObject.transform.GetChild(0).gameObject.activeSelf == IsArrowActive)|(hit.collider.gameObject.transform.GetChild(1).gameObject.activeSelf == IsArrowActive)| (hit.collider.gameObject.transform.GetChild(2).gameObject.activeSelf == IsArrowActive))
+					if ((hit.collider.gameObject.transform.GetChild(0).gameObject.activeSelf == true)|(hit.collider.gameObject.transform.GetChild(1).gameObject.activeSelf == true)| (hit.collider.gameObject.transform.GetChild(2).gameObject.activeSelf == true))
 					{
 						hit.collider.gameObject.GetComponent<CubeClick_LevelEditor>().SwitchColorTop();
 					}
@@ -87,7 +84,7 @@ public class CubeClick_LevelEditor : MonoBehaviour {
 
 				{
 					Debug.DrawLine(transform.position, new Vector3(transform.position.x, transform.position.y - 1, transform.position.z), Color.red, 5.0f);
-					if ((hit.collider.gameObject.transform.GetChild(0).gameObject.activeSelf == IsArrowActive) | (hit.collider.gameObject.transform.GetChild(1).gameObject.activeSelf == IsArrowActive) | (hit.collider.gameObject.transform.GetChild(2).gameObject.activeSelf == IsArrowActive))
+					if ((hit.collider.gameObject.transform.GetChild(0).gameObject.activeSelf == true) | (hit.collider.gameObject.transform.GetChild(1).gameObject.activeSelf == true) | (hit.collider.gameObject.transform.GetChild(2).gameObject.activeSelf == true))
 					{
 						hit.collider.gameObject.GetComponent<CubeClick_LevelEditor>().SwitchColorBottom();
 					}
@@ -97,7 +94,7 @@ public class CubeClick_LevelEditor : MonoBehaviour {
 				if (Physics.Linecast(transform.position, new Vector3(transform.position.x - 1, transform.position.y, transform.position.z), out hit))
 				{
 					Debug.DrawLine(transform.position, new Vector3(transform.position.x - 1, transform.position.y, transform.position.z), Color.red, 5.0f);
-					if ((hit.collider.gameObject.transform.GetChild(0).gameObject.activeSelf == IsArrowActive) | (hit.collider.gameObject.transform.GetChild(1).gameObject.activeSelf == IsArrowActive) | (hit.collider.gameObject.transform.GetChild(2).gameObject.activeSelf == IsArrowActive))
+					if ((hit.collider.gameObject.transform.GetChild(0).gameObject.activeSelf == true) | (hit.collider.gameObject.transform.GetChild(1).gameObject.activeSelf == true) | (hit.collider.gameObject.transform.GetChild(2).gameObject.activeSelf == true))
 					{
 						hit.collider.gameObject.GetComponent<CubeClick_LevelEditor>().SwitchColorLeft();
 					}
@@ -107,7 +104,7 @@ public class CubeClick_LevelEditor : MonoBehaviour {
 				if (Physics.Linecast(transform.position, new Vector3(transform.position.x + 1, transform.position.y, transform.position.z), out hit))
 				{
 					Debug.DrawLine(transform.position, new Vector3(transform.position.x + 1, transform.position.y, transform.position.z), Color.red, 5.0f);
-					if ((hit.collider.gameObject.transform.GetChild(0).gameObject.activeSelf == IsArrowActive) | (hit.collider.gameObject.transform.GetChild(1).gameObject.activeSelf == IsArrowActive) | (hit.collider.gameObject.transform.GetChild(2).gameObject.activeSelf == IsArrowActive))
+					if ((hit.collider.gameObject.transform.GetChild(0).gameObject.activeSelf == true) | (hit.collider.gameObject.transform.GetChild(1).gameObject.activeSelf == true) | (hit.collider.gameObject.transform.GetChild(2).gameObject.activeSelf == true))
 					{
 						hit.collider.gameObject.GetComponent<CubeClick_LevelEditor>().SwitchColorRight();
 
@@ -163,7 +160,6 @@ public class CubeClick_LevelEditor : MonoBehaviour {
     public void SwitchColorLeft()
 	{
 
-        bool IsArrowActive = true;
 		RaycastHit hit;
 
 
@@ -172,7 +168,7 @@ public class CubeClick_LevelEditor : MonoBehaviour {
 		if (Physics.Linecast(transform.position, new Vector3(transform.position.x - 1, transform.position.y, transform.position.z), out hit))
 		{
 			Debug.DrawLine(transform.position, new Vector3(transform.position.x - 1, transform.position.y, transform.position.z), Color.red, 5.0f);
-			if ((hit.collider.gameObject.transform.GetChild(0).gameObject.activeSelf == IsArrowActive) | (hit.collider.gameObject.transform.GetChild(1).gameObject.activeSelf == IsArrowActive) | (hit.collider.gameObject.transform.GetChild(2).gameObject.activeSelf == IsArrowActive))
+			if ((hit.collider.gameObject.transform.GetChild(0).gameObject.activeSelf == true) | (hit.collider.gameObject.transform.GetChild(1).gameObject.activeSelf == true) | (hit.collider.gameObject.transform.GetChild(2).gameObject.activeSelf == true))
 			{
 				hit.collider.gameObject.GetComponent<CubeClick_LevelEditor>().SwitchColorLeft();
 			}
@@ -184,14 +180,13 @@ public class CubeClick_LevelEditor : MonoBehaviour {
 	public void SwitchColorRight()
 	{
 
-        bool IsArrowActive = true;
 		RaycastHit hit;
 
 
 		if (Physics.Linecast(transform.position, new Vector3(transform.position.x + 1, transform.position.y, transform.position.z), out hit))
 		{
 			Debug.DrawLine(transform.position, new Vector3(transform.position.x + 1, transform.position.y, transform.position.z), Color.red, 5.0f);
-			if ((hit.collider.gameObject.transform.GetChild(0).gameObject.activeSelf == IsArrowActive) | (hit.collider.gameObject.transform.GetChild(1).gameObject.activeSelf == IsArrowActive) | (hit.collider.gameObject.transform.GetChild(2).gameObject.activeSelf == IsArrowActive))
+			if ((hit.collider.gameObject.transform.GetChild(0).gameObject.activeSelf == true) | (hit.collider.gameObject.transform.GetChild(1).gameObject.activeSelf == true) | (hit.collider.gameObject.transform.GetChild(2).gameObject.activeSelf == true))
 			{
 				hit.collider.gameObject.GetComponent<CubeClick_LevelEditor>().SwitchColorRight();
 			}
@@ -203,14 +198,13 @@ public class CubeClick_LevelEditor : MonoBehaviour {
 	public void SwitchColorTop()
 	{
 
-		bool IsArrowActive = true;
 		RaycastHit hit;
 
 
 		if (Physics.Linecast(transform.position, new Vector3(transform.position.x, transform.position.y + 1, transform.position.z), out hit))
 		{
 			Debug.DrawLine(transform.position, new Vector3(transform.position.x, transform.position.y + 1, transform.position.z), Color.red, 5.0f);
-			if ((hit.collider.gameObject.transform.GetChild(0).gameObject.activeSelf == IsArrowActive) | (hit.collider.gameObject.transform.GetChild(1).gameObject.activeSelf == IsArrowActive) | (hit.collider.gameObject.transform.GetChild(2).gameObject.activeSelf == IsArrowActive))
+			if ((hit.collider.gameObject.transform.GetChild(0).gameObject.activeSelf == true) | (hit.collider.gameObject.transform.GetChild(1).gameObject.activeSelf == true) | (hit.collider.gameObject.transform.GetChild(2).gameObject.activeSelf == true))
 			{
 				hit.collider.gameObject.GetComponent<CubeClick_LevelEditor>().SwitchColorTop();
 			}
@@ -222,14 +216,13 @@ public class CubeClick_LevelEditor : MonoBehaviour {
 	public void SwitchColorBottom()
 	{
 
-		bool IsArrowActive = true;
 		RaycastHit hit;
 
 
 		if (Physics.Linecast(transform.position, new Vector3(transform.position.x, transform.position.y - 1, transform.position.z), out hit))
 		{
 			Debug.DrawLine(transform.position, new Vector3(transform.position.x, transform.position.y - 1, transform.position.z), Color.red, 5.0f);
-			if ((hit.collider.gameObject.transform.GetChild(0).gameObject.activeSelf == IsArrowActive) | (hit.collider.gameObject.transform.GetChild(1).gameObject.activeSelf == IsArrowActive) | (hit.collider.gameObject.transform.GetChild(2).gameObject.activeSelf == IsArrowActive))
+			if ((hit.collider.gameObject.transform.GetChild(0).gameObject.activeSelf == true) | (hit.collider.gameObject.transform.GetChild(1).gameObject.activeSelf == true) | (hit.collider.gameObject.transform.GetChild(2).gameObject.activeSelf == true))
 			{
 				hit.collider.gameObject.GetComponent<CubeClick_LevelEditor>().SwitchColorBottom();
 			}
