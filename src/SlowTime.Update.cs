@@ -678,8 +678,8 @@ public partial class SlowTime : MonoBehaviour
             Text_FinalScore_BG.text = "You have reached the layer #" + CurrentLayer;
             // GetInt returns 0 when the key is missing, so on the first run any layer above 0
             // becomes the stored best.
-            var Check = PlayerPrefs.GetInt("TimeAttack");
-            if (CurrentLayer > Check) PlayerPrefs.SetInt("TimeAttack", CurrentLayer);
+            var LayerRecord = PlayerPrefs.GetInt("TimeAttack");
+            if (CurrentLayer > LayerRecord) PlayerPrefs.SetInt("TimeAttack", CurrentLayer);
             // The thresholds are strict: layer 10 or more unlocks the first achievement, 20 or
             // more the second and 30 or more the third. Each needs Steam to be initialized, and
             // each calls StoreStats so the unlock is sent right away. A run reaching layer 30 sets

@@ -13,20 +13,20 @@ public partial class SlowTime_Infinite : MonoBehaviour {
 		// Each layer hides two fewer draws than the one before, with a floor of 15. For example,
 		// layer 0 gives 80 draws, layer 10 gives 60, and from layer 33 on (80 - 66 = 14) the value
 		// is held at 15.
-		int cubesInScene = 80 - (CurrentLayer * 2);
+		int NumberToFill = 80 - (CurrentLayer * 2);
 
-		if (cubesInScene < 15){
-			cubesInScene = 15;
+		if (NumberToFill < 15){
+			NumberToFill = 15;
 		}
 
 		// The message logs the number of removal draws for this layer, not the number of tiles
 		// left standing.
-		Debug.Log("Текущая сложность: " + cubesInScene);
+		Debug.Log("Текущая сложность: " + NumberToFill);
 
 		// Draws are made with replacement, so the same tile can be picked more than once and fewer
-		// than cubesInScene distinct tiles end up hidden; picking an already hidden tile changes
+		// than NumberToFill distinct tiles end up hidden; picking an already hidden tile changes
 		// nothing.
-		for (int i=0; i < cubesInScene; i++){
+		for (int i=0; i < NumberToFill; i++){
 			
 			// Random.Range with int arguments excludes the upper bound, so this yields 1..49, one
 			// value per case below, covering the 7x7 grid of tiles from CubeClick11 to
@@ -333,8 +333,8 @@ public partial class SlowTime_Infinite : MonoBehaviour {
 		// The layer number has to go up before GenerateField runs again, because the removal count
 		// is worked out from CurrentLayer.
 		CurrentLayer++;
-		// Putting string.Empty in front makes the int concatenate as text.
-		Layer_Number.text = string.Empty + CurrentLayer;
+		// Putting the empty string in front makes the int concatenate as text.
+		Layer_Number.text = "" + CurrentLayer;
 		Layer_Number.gameObject.SetActive (true);
 	}
 

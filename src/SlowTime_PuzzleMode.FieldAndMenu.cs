@@ -193,7 +193,7 @@ public partial class SlowTime_PuzzleMode : MonoBehaviour
 		// If no active "cell" objects exist, all three counts and CubesCount are 0, the test
 		// passes, and the level is reported as solved.
 		int CubesCount = GameObject.FindGameObjectsWithTag ("cell").Length;
-		int WhidCubesCount = 0;
+		int WhiteCubesCount = 0;
 		int GreenCubesCount = 0;
 		int BlueCubesCount = 0;
 
@@ -203,7 +203,7 @@ public partial class SlowTime_PuzzleMode : MonoBehaviour
 			// from instantiation would never count toward any colour.
 			if(CurrentCubeTmp.name == "cell_white")
 			{
-				WhidCubesCount += 1;
+				WhiteCubesCount += 1;
 			}
 
 			if(CurrentCubeTmp.name == "cell_green")
@@ -219,7 +219,7 @@ public partial class SlowTime_PuzzleMode : MonoBehaviour
 
 
 		// A single colour must cover every cell; mixed colours fail even if no cell is left white.
-		if (WhidCubesCount == CubesCount || BlueCubesCount == CubesCount || GreenCubesCount == CubesCount)
+		if (WhiteCubesCount == CubesCount || BlueCubesCount == CubesCount || GreenCubesCount == CubesCount)
 		{
 			Debug.Log ("Level Solved!");
 			int PuzzleCurrentValue;
