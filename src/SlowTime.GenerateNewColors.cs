@@ -1,5 +1,5 @@
 using UnityEngine;
-public partial class SlowTime : UnityEngine.MonoBehaviour {
+public partial class SlowTime : MonoBehaviour {
 	/// <summary>
 	/// Draws one colour for each of the three groups per call and writes those same three to
 	/// every tile, so after it returns all 49 tiles match each other. Each draw is independent with
